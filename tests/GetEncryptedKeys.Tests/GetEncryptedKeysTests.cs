@@ -1,31 +1,118 @@
+using PrireVik.Cryptography.Services.CryptoData;
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using Xunit;
 
 namespace PrireVik.Simulation.Tools.Utilities.Tests
 {
-    public class GetEncryptedKeysTests
+    /// <summary>
+    /// Starts the crypto service stand-in for the tests of a class, and ends it after them.
+    /// </summary>
+    public class CryptoServiceFixture : IDisposable
     {
-        private const string Keys = "<Key id=\"0\">AAECAwQFBgcICQoLDA0ODw==</Key><Key id=\"1\">EBESExQVFhcYGRobHB0eHw==</Key>"
-            + "<Key id=\"2\">ICEiIyQlJicoKSorLC0uLw==</Key><Key id=\"3\">MDEyMzQ1Njc4OTo7PD0+Pw==</Key>"
-            + "<Key id=\"4\">QEFCQ0RFRkdISUpLTE1OTw==</Key>";
+        public static readonly string Service = typeof(KeyData).Assembly.Location;
+        private readonly Process process;
+
+        public CryptoServiceFixture()
+        {
+            process = Process.Start(new ProcessStartInfo("mono", "\"" + Service + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            // The stand-in prints its address once it listens.
+            process.StandardOutput.ReadLine();
+        }
+
+        public void Dispose()
+        {
+            process.Kill();
+            process.Dispose();
+        }
+    }
+
+    public class GetEncryptedKeysTests : IClassFixture<CryptoServiceFixture>
+    {
+        private static readonly int[] Ids = { 3, 0, 4, 1, 2 };
+        private static readonly Random Random = new Random();
 
         [Theory]
-        [InlineData(Keys, true)]
-        [InlineData("", false)]
-        public void LoadEnablesGenerateOnlyWhenTheFileHoldsKeys(string keys, bool enabled)
+        [InlineData(5, true)]
+        [InlineData(0, false)]
+        public void LoadEnablesGenerateOnlyWhenTheFileHoldsKeys(int count, bool enabled)
         {
-            string path = Path.GetTempFileName();
-            File.WriteAllText(path, "<Keys><Kep>" + keys + "</Kep><Kdk>" + keys + "</Kdk></Keys>");
-            using (GetEncryptedKeys form = new GetEncryptedKeys())
+            using (GetEncryptedKeys form = LoadForm(RandomKeys(count, 16), RandomKeys(count, 16)))
             {
-                Field<TextBox>(form, "FilePathTxt").Text = path;
-                Click(form, "btnLoad_Click");
-
                 Assert.Equal(enabled, Field<Button>(form, "btnGenKeys").Enabled);
             }
+        }
+
+        [Theory]
+        [InlineData(16, new[] { 0, 1, 2, 3, 4 })]
+        [InlineData(10, new[] { 0, 1, 3, 4 })]
+        public void GenerateWritesTheKeysTheServiceEncrypted(int kepTwoLength, int[] kepIds)
+        {
+            Dictionary<int, byte[]> kep = RandomKeys(5, 16);
+            Dictionary<int, byte[]> kdk = RandomKeys(5, 16);
+            kep[2] = RandomBytes(kepTwoLength);
+            File.Delete("EncryptedKeys.xml");
+            using (GetEncryptedKeys form = LoadForm(kep, kdk))
+            {
+                Click(form, "btnGenKeys_Click");
+            }
+
+            byte[] keyEncryptionKey = Convert.FromBase64String(ConfigurationManager.OpenExeConfiguration(CryptoServiceFixture.Service).AppSettings.Settings["KeyEncryptionKey"].Value);
+            XElement file = XElement.Load("EncryptedKeys.xml");
+            AssertEncrypted(kep, kepIds, file.Element("EncryptedKep"), keyEncryptionKey);
+            AssertEncrypted(kdk, new[] { 0, 1, 2, 3, 4 }, file.Element("EncryptedKdk"), keyEncryptionKey);
+        }
+
+        private static void AssertEncrypted(Dictionary<int, byte[]> loaded, int[] ids, XElement section, byte[] keyEncryptionKey)
+        {
+            Assert.Equal(ids.Select(id => id.ToString()), section.Elements("Key").Select(key => (string)key.Attribute("Id")));
+            using (Aes aes = Aes.Create())
+            {
+                aes.Key = keyEncryptionKey;
+                aes.Mode = CipherMode.ECB;
+                aes.Padding = PaddingMode.None;
+                foreach (XElement key in section.Elements("Key"))
+                {
+                    byte[] encrypted = Enumerable.Range(0, key.Value.Length / 2).Select(i => Convert.ToByte(key.Value.Substring(i * 2, 2), 16)).ToArray();
+                    Assert.Equal(loaded[(int)key.Attribute("Id")], aes.CreateDecryptor().TransformFinalBlock(encrypted, 0, encrypted.Length));
+                }
+            }
+        }
+
+        private static GetEncryptedKeys LoadForm(Dictionary<int, byte[]> kep, Dictionary<int, byte[]> kdk)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "<Keys>" + Section("Kep", kep) + Section("Kdk", kdk) + "</Keys>");
+            GetEncryptedKeys form = new GetEncryptedKeys();
+            Field<TextBox>(form, "FilePathTxt").Text = path;
+            Click(form, "btnLoad_Click");
             File.Delete(path);
+            return form;
+        }
+
+        private static string Section(string name, Dictionary<int, byte[]> keys)
+        {
+            return "<" + name + ">" + string.Concat(keys.Select(key => "<Key id=\"" + key.Key + "\">" + Convert.ToBase64String(key.Value) + "</Key>")) + "</" + name + ">";
+        }
+
+        private static Dictionary<int, byte[]> RandomKeys(int count, int length)
+        {
+            return Ids.Take(count).ToDictionary(id => id, id => RandomBytes(length));
+        }
+
+        private static byte[] RandomBytes(int length)
+        {
+            byte[] bytes = new byte[length];
+            Random.NextBytes(bytes);
+            return bytes;
         }
 
         private static T Field<T>(Form form, string name)
@@ -35,7 +122,7 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
 
         private static void Click(Form form, string handler)
         {
-            typeof(GetEncryptedKeys).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, System.EventArgs.Empty });
+            typeof(GetEncryptedKeys).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
         }
     }
 }
