@@ -45,7 +45,7 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
         [InlineData(0, false)]
         public void LoadEnablesGenerateOnlyWhenTheFileHoldsKeys(int count, bool enabled)
         {
-            using (GetEncryptedKeys form = LoadForm(RandomKeys(count, 16), RandomKeys(count, 16)))
+            using (GetEncryptedKeys form = LoadForm(RandomKeys(count), RandomKeys(count)))
             {
                 Assert.Equal(enabled, Field<Button>(form, "btnGenKeys").Enabled);
             }
@@ -56,8 +56,8 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
         [InlineData(10, new[] { 0, 1, 3, 4 })]
         public void GenerateWritesTheKeysTheServiceEncrypted(int kepTwoLength, int[] kepIds)
         {
-            Dictionary<int, byte[]> kep = RandomKeys(5, 16);
-            Dictionary<int, byte[]> kdk = RandomKeys(5, 16);
+            Dictionary<int, byte[]> kep = RandomKeys(5);
+            Dictionary<int, byte[]> kdk = RandomKeys(5);
             kep[2] = RandomBytes(kepTwoLength);
             File.Delete("EncryptedKeys.xml");
             using (GetEncryptedKeys form = LoadForm(kep, kdk))
@@ -103,9 +103,9 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
             return "<" + name + ">" + string.Concat(keys.Select(key => "<Key id=\"" + key.Key + "\">" + Convert.ToBase64String(key.Value) + "</Key>")) + "</" + name + ">";
         }
 
-        private static Dictionary<int, byte[]> RandomKeys(int count, int length)
+        private static Dictionary<int, byte[]> RandomKeys(int count)
         {
-            return Ids.Take(count).ToDictionary(id => id, id => RandomBytes(length));
+            return Ids.Take(count).ToDictionary(id => id, id => RandomBytes(16));
         }
 
         private static byte[] RandomBytes(int length)
