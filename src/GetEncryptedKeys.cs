@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 
@@ -137,7 +138,7 @@ namespace PrireVik.Simulation.Tools.Utilities
                 try
                 {
                     client.Open();
-                    encryptKeysResults = client.EncryptKeysBatch(aesKeys.ToArray()).ToList();
+                    encryptKeysResults = Task.Run(() => client.EncryptKeysBatch(aesKeys.ToArray())).Result.ToList();
                     break;
                 }
                 catch (Exception)
