@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Security.Cryptography;
+using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -60,10 +61,19 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
             Dictionary<int, byte[]> kdk = RandomKeys(5);
             kep[2] = RandomBytes(kepTwoLength);
             File.Delete("EncryptedKeys.xml");
-            using (GetEncryptedKeys form = LoadForm(kep, kdk))
+            // As in the program, the form lives on a thread of its own, not on the test runner's pool thread.
+            Exception error = null;
+            Thread thread = new Thread(() => error = Record.Exception(() =>
             {
-                Click(form, "btnGenKeys_Click");
-            }
+                using (GetEncryptedKeys form = LoadForm(kep, kdk))
+                {
+                    Click(form, "btnGenKeys_Click");
+                }
+            }));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            Assert.Null(error);
 
             byte[] keyEncryptionKey = Convert.FromBase64String(ConfigurationManager.OpenExeConfiguration(CryptoServiceFixture.Service).AppSettings.Settings["KeyEncryptionKey"].Value);
             XElement file = XElement.Load("EncryptedKeys.xml");
