@@ -56,9 +56,8 @@ namespace PrireVik.Simulation.Tools.Utilities
             {
                 this.kdkList.Add(Convert.ToInt32(key.Attributes["id"].Value), Convert.FromBase64String(key.InnerText));
             }
-            // Generation is enabled when either section has keys, yet it needs both sections to
-            // hold ids 0 to 4.
-            if (this.kepList.Count > 0 || this.kdkList.Count > 0)
+            // Generation is enabled only when both sections have keys.
+            if (this.kepList.Count > 0 && this.kdkList.Count > 0)
             {
                 btnGenKeys.Enabled = true;
             }
@@ -130,8 +129,7 @@ namespace PrireVik.Simulation.Tools.Utilities
         {
             List<EncryptedKey> encryptKeys = new List<EncryptedKey>();
             List<EncryptKeyResults> encryptKeysResults = null;
-            // The first attempt always ends the loop, by success or by exception, so at most one
-            // call is made per batch.
+            // A failed call is tried again, up to three calls per batch.
             for (int i = 0; i < 3; i++)
             {
                 CryptoServiceClient client = new CryptoServiceClient("BasicHttpBinding_ICryptoService");
@@ -143,7 +141,7 @@ namespace PrireVik.Simulation.Tools.Utilities
                 }
                 catch (Exception)
                 {
-                    break;
+                    continue;
                 }
                 finally
                 {

@@ -42,11 +42,12 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
         private static readonly Random Random = new Random();
 
         [Theory]
-        [InlineData(5, true)]
-        [InlineData(0, false)]
-        public void LoadEnablesGenerateOnlyWhenTheFileHoldsKeys(int count, bool enabled)
+        [InlineData(5, 5, true)]
+        [InlineData(5, 0, false)]
+        [InlineData(0, 0, false)]
+        public void LoadEnablesGenerateOnlyWhenBothSectionsHoldKeys(int kepCount, int kdkCount, bool enabled)
         {
-            using (GetEncryptedKeys form = LoadForm(RandomKeys(count), RandomKeys(count)))
+            using (GetEncryptedKeys form = LoadForm(RandomKeys(kepCount), RandomKeys(kdkCount)))
             {
                 Assert.Equal(enabled, Field<Button>(form, "btnGenKeys").Enabled);
             }
