@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.ServiceModel;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -129,7 +130,8 @@ namespace PrireVik.Simulation.Tools.Utilities
         {
             List<EncryptedKey> encryptKeys = new List<EncryptedKey>();
             List<EncryptKeyResults> encryptKeysResults = null;
-            // A failed call is tried again, up to three calls per batch.
+            // A failed call is tried again, up to three calls per batch; the third failure is shown
+            // to the user.
             for (int i = 0; i < 3; i++)
             {
                 CryptoServiceClient client = new CryptoServiceClient("BasicHttpBinding_ICryptoService");
@@ -139,13 +141,25 @@ namespace PrireVik.Simulation.Tools.Utilities
                     encryptKeysResults = Task.Run(() => client.EncryptKeysBatch(aesKeys.ToArray())).Result.ToList();
                     break;
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    if (i == 2)
+                    {
+                        MessageBox.Show("The crypto service call failed: " + ex.GetBaseException().Message);
+                    }
                     continue;
                 }
                 finally
                 {
-                    client.Close();
+                    // A faulted client can't be closed, only aborted.
+                    if (client.State == CommunicationState.Faulted)
+                    {
+                        client.Abort();
+                    }
+                    else
+                    {
+                        client.Close();
+                    }
                 }
             }
 
@@ -153,12 +167,16 @@ namespace PrireVik.Simulation.Tools.Utilities
             {
                 foreach (var keyResult in encryptKeysResults)
                 {
-                    // Keys that come back with errors are dropped without notice, so the output
-                    // may hold fewer than five entries.
+                    // Keys that come back with errors are left out, so the output may hold fewer
+                    // than five entries; the user is told how many.
                     if (keyResult.CryptoErrors == null || keyResult.CryptoErrors.Length == 0)
                     { //Save the encryptedKey
                         encryptKeys.Add(keyResult.EncryptedKey);
                     }
+                }
+                if (encryptKeys.Count < encryptKeysResults.Count)
+                {
+                    MessageBox.Show(String.Format("The crypto service could not encrypt {0} of the {1} {2} keys.", encryptKeysResults.Count - encryptKeys.Count, encryptKeysResults.Count, aesKeys[0].KeyType));
                 }
             }
 

@@ -32,10 +32,12 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
         public void Dispose()
         {
             process.Kill();
+            process.WaitForExit();
             process.Dispose();
         }
     }
 
+    [Collection("CryptoService")]
     public class GetEncryptedKeysTests : IClassFixture<CryptoServiceFixture>
     {
         private static readonly int[] Ids = { 3, 0, 4, 1, 2 };
@@ -54,20 +56,44 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
         }
 
         [Theory]
-        [InlineData(16, new[] { 0, 1, 2, 3, 4 })]
-        [InlineData(10, new[] { 0, 1, 3, 4 })]
-        public void GenerateWritesTheKeysTheServiceEncrypted(int kepTwoLength, int[] kepIds)
+        [InlineData(16, new[] { 0, 1, 2, 3, 4 }, 0)]
+        [InlineData(10, new[] { 0, 1, 3, 4 }, 1)]
+        public void GenerateWritesTheKeysTheServiceEncrypted(int kepTwoLength, int[] kepIds, int messages)
         {
             Dictionary<int, byte[]> kep = RandomKeys(5);
             Dictionary<int, byte[]> kdk = RandomKeys(5);
             kep[2] = RandomBytes(kepTwoLength);
+            Assert.Equal(messages, Generate(kep, kdk));
+
+            byte[] keyEncryptionKey = Convert.FromBase64String(ConfigurationManager.OpenExeConfiguration(CryptoServiceFixture.Service).AppSettings.Settings["KeyEncryptionKey"].Value);
+            XElement file = XElement.Load("EncryptedKeys.xml");
+            AssertEncrypted(kep, kepIds, file.Element("EncryptedKep"), keyEncryptionKey);
+            AssertEncrypted(kdk, new[] { 0, 1, 2, 3, 4 }, file.Element("EncryptedKdk"), keyEncryptionKey);
+        }
+
+        /// <summary>
+        /// Loads the keys and clicks Generate, closing each message box it shows; returns how many it showed.
+        /// </summary>
+        public static int Generate(Dictionary<int, byte[]> kep, Dictionary<int, byte[]> kdk)
+        {
             File.Delete("EncryptedKeys.xml");
             // As in the program, the form lives on a thread of its own, not on the test runner's pool thread.
             Exception error = null;
+            int messages = 0;
             Thread thread = new Thread(() => error = Record.Exception(() =>
             {
                 using (GetEncryptedKeys form = LoadForm(kep, kdk))
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 })
                 {
+                    timer.Tick += (sender, e) =>
+                    {
+                        foreach (Form message in Application.OpenForms.Cast<Form>().Where(open => open != form).ToList())
+                        {
+                            messages++;
+                            message.Close();
+                        }
+                    };
+                    timer.Start();
                     Click(form, "btnGenKeys_Click");
                 }
             }));
@@ -75,11 +101,7 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
             thread.Start();
             thread.Join();
             Assert.Null(error);
-
-            byte[] keyEncryptionKey = Convert.FromBase64String(ConfigurationManager.OpenExeConfiguration(CryptoServiceFixture.Service).AppSettings.Settings["KeyEncryptionKey"].Value);
-            XElement file = XElement.Load("EncryptedKeys.xml");
-            AssertEncrypted(kep, kepIds, file.Element("EncryptedKep"), keyEncryptionKey);
-            AssertEncrypted(kdk, new[] { 0, 1, 2, 3, 4 }, file.Element("EncryptedKdk"), keyEncryptionKey);
+            return messages;
         }
 
         private static void AssertEncrypted(Dictionary<int, byte[]> loaded, int[] ids, XElement section, byte[] keyEncryptionKey)
@@ -114,7 +136,7 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
             return "<" + name + ">" + string.Concat(keys.Select(key => "<Key id=\"" + key.Key + "\">" + Convert.ToBase64String(key.Value) + "</Key>")) + "</" + name + ">";
         }
 
-        private static Dictionary<int, byte[]> RandomKeys(int count)
+        public static Dictionary<int, byte[]> RandomKeys(int count)
         {
             return Ids.Take(count).ToDictionary(id => id, id => RandomBytes(16));
         }
@@ -134,6 +156,20 @@ namespace PrireVik.Simulation.Tools.Utilities.Tests
         private static void Click(Form form, string handler)
         {
             typeof(GetEncryptedKeys).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+    }
+
+    /// <summary>
+    /// Runs without the crypto service stand-in: the collection keeps it from running beside the other class.
+    /// </summary>
+    [Collection("CryptoService")]
+    public class GetEncryptedKeysWithoutServiceTests
+    {
+        [Fact]
+        public void GenerateTellsTheUserWhenTheServiceCannotBeReached()
+        {
+            Assert.Equal(2, GetEncryptedKeysTests.Generate(GetEncryptedKeysTests.RandomKeys(5), GetEncryptedKeysTests.RandomKeys(5)));
+            Assert.Empty(XElement.Load("EncryptedKeys.xml").Descendants("Key"));
         }
     }
 }
