@@ -57,10 +57,14 @@ namespace PrireVik.Simulation.Tools.Utilities
             {
                 this.kdkList.Add(Convert.ToInt32(key.Attributes["id"].Value), Convert.FromBase64String(key.InnerText));
             }
-            // Generation is enabled only when both sections have keys.
-            if (this.kepList.Count > 0 && this.kdkList.Count > 0)
+            // Generation is enabled only when both sections hold ids 0 to 4, the ids it reads.
+            if (Enumerable.Range(0, 5).All(id => this.kepList.ContainsKey(id) && this.kdkList.ContainsKey(id)))
             {
                 btnGenKeys.Enabled = true;
+            }
+            else
+            {
+                btnGenKeys.Enabled = false;
             }
         }
 
@@ -89,8 +93,8 @@ namespace PrireVik.Simulation.Tools.Utilities
             {
                 KeyData data = new KeyData();
                 data.KeyId = BitConverter.GetBytes(i);
-                // Throws KeyNotFoundException if the loaded file lacks any id from 0 to 4; the
-                // same holds for the KDK loop above.
+                // Load enables Generate only when both sections hold ids 0 to 4, so this lookup
+                // and the one in the KDK loop above find their keys.
                 data.Key = kepList[i];
                 data.KeyType = KeyType.KeyEncryptionKey;
                 keysToEncrypt.Add(data);
