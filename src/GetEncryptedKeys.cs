@@ -28,7 +28,7 @@ namespace PrireVik.Simulation.Tools.Utilities
             OpenFileDialog openFile = new OpenFileDialog();
             openFile.Multiselect = false;
             openFile.RestoreDirectory = true;
-            openFile.InitialDirectory = System.Reflection.Assembly.GetExecutingAssembly().CodeBase;
+            openFile.InitialDirectory = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             if (openFile.ShowDialog() == DialogResult.OK)
             {
                 FilePathTxt.Text = openFile.FileName;
