@@ -58,14 +58,7 @@ namespace PrireVik.Simulation.Tools.Utilities
                 this.kdkList.Add(Convert.ToInt32(key.Attributes["id"].Value), Convert.FromBase64String(key.InnerText));
             }
             // Generation is enabled only when both sections hold ids 0 to 4, the ids it reads.
-            if (Enumerable.Range(0, 5).All(id => this.kepList.ContainsKey(id) && this.kdkList.ContainsKey(id)))
-            {
-                btnGenKeys.Enabled = true;
-            }
-            else
-            {
-                btnGenKeys.Enabled = false;
-            }
+            btnGenKeys.Enabled = Enumerable.Range(0, 5).All(id => this.kepList.ContainsKey(id) && this.kdkList.ContainsKey(id));
         }
 
         private void btnGenKeys_Click(object sender, EventArgs e)
