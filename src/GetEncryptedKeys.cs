@@ -187,7 +187,7 @@ namespace PrireVik.Simulation.Tools.Utilities
         /// </summary>
         private List<EncryptedKey> OrderEncryptkeys(List<EncryptedKey> encryptkeys)
         {
-            EncryptedKey temp = new EncryptedKey(); ;
+            EncryptedKey temp;
             for (int pass = 0; pass < encryptkeys.Count - 1; pass++)
             {
                 for (int j = 0; j < encryptkeys.Count - pass - 1; j++)
