@@ -177,8 +177,7 @@ namespace PrireVik.Simulation.Tools.Utilities
                 }
             }
 
-            encryptKeys = OrderEncryptkeys(encryptKeys);
-            return encryptKeys.ToList();
+            return OrderEncryptkeys(encryptKeys);
         }
 
         /// <summary>
