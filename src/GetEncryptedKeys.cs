@@ -47,13 +47,13 @@ namespace PrireVik.Simulation.Tools.Utilities
             this.kepList.Clear();
             this.kdkList.Clear();
 
-            XmlNodeList kepList = doc.DocumentElement.SelectNodes("Kep/Key");
-            foreach (XmlNode key in kepList)
+            XmlNodeList kepNodes = doc.DocumentElement.SelectNodes("Kep/Key");
+            foreach (XmlNode key in kepNodes)
             {
                 this.kepList.Add(Convert.ToInt32(key.Attributes["id"].Value), Convert.FromBase64String(key.InnerText));
             }
-            XmlNodeList kdkList = doc.DocumentElement.SelectNodes("Kdk/Key");
-            foreach (XmlNode key in kdkList)
+            XmlNodeList kdkNodes = doc.DocumentElement.SelectNodes("Kdk/Key");
+            foreach (XmlNode key in kdkNodes)
             {
                 this.kdkList.Add(Convert.ToInt32(key.Attributes["id"].Value), Convert.FromBase64String(key.InnerText));
             }
